@@ -31,7 +31,7 @@ namespace CalculatorWGUI
 
         private void EqualsButton_Click(object sender, EventArgs e)
         {
-            // A blank box reads as 0, which MyMath takes as an operand not given.
+            // A blank box reads as 0.
             double.TryParse(num1Box.Text, out double num1);
             double.TryParse(num2Box.Text, out double num2);
             double.TryParse(num3Box.Text, out double num3);

@@ -11,17 +11,15 @@ namespace CalculatorWGUI
 
             if (op1 == "+")
             {
-                // Every branch needs num1 and num2 to be non-zero, and the three-operand branches
-                // also need num3 to be non-zero.
-                if (num1 != 0 && op1 == "+" && num2 != 0 && op2 == "+" && num3 != 0)
+                if (op1 == "+" && op2 == "+")
                 {
                    return num1 + num2 + num3;
                 }
-                else if (num1 != 0 && op1 == "+" && num2 != 0 && op2 != "-" && op2 != "*" && op2 != "/" )
+                else if (op1 == "+" && op2 != "-" && op2 != "*" && op2 != "/" )
                 {
                    return num1 + num2;
                 }
-                else if (num1 != 0 && op1 == "+" && num2 != 0 && op2 == "-" && num3 != 0)
+                else if (op1 == "+" && op2 == "-")
                 {
                     return num1 + num2 - num3;
                 }
@@ -29,15 +27,19 @@ namespace CalculatorWGUI
                 {
                     return (num1 + num2) * num3;
                 }
+                else if (op1 == "+" && op2 == "/")
+                {
+                    return (num1 + num2) / num3;
+                }
             }
 
             if (op1 == "-")
             {
-                if (num1 != 0 && op1 == "-" && num2 != 0 && op2 == "-" && num3 != 0)
+                if (op1 == "-" && op2 == "-")
                 {
                     return num1 - num2 - num3;
                 }
-                else if (num1 != 0 && op1 == "-" && num2 != 0 && op2 != "+" && op2 != "*" && op2 != "/")
+                else if (op1 == "-" && op2 != "+" && op2 != "*" && op2 != "/")
                 {
                     return num1 - num2;
                 }
@@ -49,15 +51,19 @@ namespace CalculatorWGUI
                 {
                     return (num1 - num2) * num3;
                 }
+                else if (op1 == "-" && op2 == "/")
+                {
+                    return (num1 - num2) / num3;
+                }
             }
 
             if (op1 == "*")
             {
-                if (num1 != 0 && op1 == "*" && num2 != 0 && op2 == "*" && num3 != 0)
+                if (op1 == "*" && op2 == "*")
                 {
                     return num1 * num2 * num3;
                 }
-                else if (num1 != 0 && op1 == "*" && num2 != 0 && op2 != "+" && op2 != "-" && op2 != "/")
+                else if (op1 == "*" && op2 != "+" && op2 != "-" && op2 != "/")
                 {
                     return num1 * num2;
                 }
@@ -69,6 +75,10 @@ namespace CalculatorWGUI
                 {
                     return num1 * num2 + num3;
                 }
+                else if (op1 == "*" && op2 == "/")
+                {
+                    return num1 * num2 / num3;
+                }
             }
 
             if (op1 == "/")
@@ -77,7 +87,7 @@ namespace CalculatorWGUI
                 {
                     return num1 / num2 / num3;
                 }
-                else if (num1 != 0 && op1 == "/" && num2 != 0 && op2 != "+" && op2 != "-" && op2 != "*")
+                else if (op1 == "/" && op2 != "+" && op2 != "-" && op2 != "*")
                 {
                     return num1 / num2;
                 }
@@ -88,6 +98,10 @@ namespace CalculatorWGUI
                 else if (num1 != 0 && op1 == "/" && num2 != 0 && op2 == "+" && num3 != 0)
                 {
                     return num1 / num2 + num3;
+                }
+                else if (op1 == "/" && op2 == "*")
+                {
+                    return num1 / num2 * num3;
                 }
             }
 

@@ -11,7 +11,7 @@ namespace CalculatorWGUI
     {
         [Theory]
         [InlineData("2", "+", "3", "*", "4", "20")]
-        [InlineData("", "+", "5", "", "", "0")]
+        [InlineData("", "+", "5", "", "", "5")]
         public void EqualsButtonShowsTheResult(string num1, string op1, string num2, string op2, string num3, string result)
         {
             using (var form = new Form1())
@@ -31,21 +31,28 @@ namespace CalculatorWGUI
         [InlineData(2, "+", 3, "+", 4, 9)]
         [InlineData(2, "+", 3, "", 0, 5)]
         [InlineData(2, "+", 3, "-", 4, 1)]
+        [InlineData(2, "+", 3, "-", 0, 5)]
         [InlineData(2, "+", 3, "*", 4, 20)]
+        [InlineData(2, "+", 3, "/", 4, 1.25)]
         [InlineData(9, "-", 3, "-", 2, 4)]
         [InlineData(9, "-", 3, "", 0, 6)]
         [InlineData(9, "-", 3, "+", 2, 8)]
         [InlineData(9, "-", 3, "*", 2, 12)]
+        [InlineData(9, "-", 3, "/", 2, 3)]
         [InlineData(2, "*", 3, "*", 4, 24)]
+        [InlineData(2, "*", 3, "*", 0, 0)]
+        [InlineData(5, "*", 0, "", 0, 0)]
         [InlineData(2, "*", 3, "", 0, 6)]
         [InlineData(2, "*", 3, "-", 4, 2)]
         [InlineData(2, "*", 3, "+", 4, 10)]
+        [InlineData(2, "*", 3, "/", 4, 1.5)]
         [InlineData(8, "/", 2, "/", 2, 2)]
         [InlineData(8, "/", 2, "", 0, 4)]
         [InlineData(8, "/", 2, "-", 1, 3)]
         [InlineData(8, "/", 2, "+", 1, 5)]
-        [InlineData(8, "/", 0, "", 0, 8)]
-        [InlineData(2, "+", 3, "/", 4, 2)]
+        [InlineData(8, "/", 2, "*", 3, 12)]
+        [InlineData(8, "/", 0, "", 0, double.PositiveInfinity)]
+        [InlineData(0, "+", 2, "+", 3, 5)]
         [InlineData(2, "%", 3, "", 0, 2)]
         public void EquateWorksLeftToRight(double num1, string op1, double num2, string op2, double num3, double result)
         {
